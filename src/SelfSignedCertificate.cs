@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Principal;
 using SignLib.Certificates;
-using SignLib.Pades;
 
 namespace PDFSign
 {
