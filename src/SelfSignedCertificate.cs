@@ -91,8 +91,10 @@ namespace PDFSign
                 {
                     throw ex;
                 }              
-
-                store.Close();
+                finally
+                {
+                    store.Close();
+                }
             }
         }
 
