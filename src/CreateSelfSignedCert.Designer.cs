@@ -75,7 +75,7 @@ namespace PDFSign {
             this.radioButtonPfx.Name = "radioButtonPfx";
             this.radioButtonPfx.TabStop = true;
             this.radioButtonPfx.UseVisualStyleBackColor = true;
-            this.radioButtonPfx.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonPfx.CheckedChanged += new System.EventHandler(this.radioButtonPfx_CheckedChanged);
             // 
             // comboBoxC
             // 

@@ -184,11 +184,7 @@ namespace PDFSign {
             EnableControls();
         }
 
-        /// <summary>
-        /// This handler is wired to radioButtonPfx, so switching to PFX enables the password
-        /// fields.
-        /// </summary>
-        private void radioButton1_CheckedChanged(object sender, EventArgs e) {
+        private void radioButtonPfx_CheckedChanged(object sender, EventArgs e) {
             EnableControls();
         }
 
