@@ -124,7 +124,7 @@ namespace PDFSign {
             ssc.E = textBoxMail.Text;
             ssc.C = comboBoxC.Text;
             ssc.FriendlyName = textBoxFriendly.Text;
-            ssc.ValidFrom = ssc.ValidFrom = dateTimePickerFrom.Value;
+            ssc.ValidFrom = dateTimePickerFrom.Value;
             ssc.ValidTo = dateTimePickerTo.Value;
             // Any text other than "1024" gives a 2048-bit key.
             if (comboBoxRsa.Text == "1024") {
