@@ -78,10 +78,9 @@ namespace PDFSign
                     // The empty password here has to match the one passed to the X509Certificate2
                     // constructor below, or the PKCS#12 data won't load.
                     byte[] certContent = generator.GenerateCertificate("", false);
-                    X509Certificate2 cert = new X509Certificate2();
                     // PersistKeySet keeps the private key after this object is gone, so the stored
                     // certificate can still sign. Exportable lets the key be exported again later.
-                    cert = new X509Certificate2(certContent, "", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                    X509Certificate2 cert = new X509Certificate2(certContent, "", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
                     // Contains compares certificates, so an identical one already in the store is
                     // not added twice.
                     if (!store.Certificates.Contains(cert))
