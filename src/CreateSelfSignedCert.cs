@@ -29,7 +29,7 @@ namespace PDFSign {
                 textBoxFriendly.Text = rkApp.GetValue("friendly", "").ToString();
 
                 DateTime dtFrom = DateTime.Now;
-                DateTime dt = dtFrom;
+                DateTime dt;
                 // This format and the invariant culture must match what buttonCreate_Click writes,
                 // or every stored date falls back to its default.
                 if (DateTime.TryParseExact(rkApp.GetValue("from", "").ToString(), "yyyy/MM/dd",
@@ -39,12 +39,12 @@ namespace PDFSign {
                 dateTimePickerFrom.Value = dtFrom;
                 // With no stored end date, the default is one year after the start date just
                 // loaded, not one year after today.
-                dt = dtFrom = dtFrom.AddYears(1);
+                DateTime dtTo = dtFrom.AddYears(1);
                 if (DateTime.TryParseExact(rkApp.GetValue("to", "").ToString(), "yyyy/MM/dd",
                     CultureInfo.InvariantCulture, DateTimeStyles.None, out dt)) {
-                    dtFrom = dt;
+                    dtTo = dt;
                 }
-                dateTimePickerTo.Value = dtFrom;
+                dateTimePickerTo.Value = dtTo;
                 comboBoxRsa.Text = rkApp.GetValue("rsa", "").ToString();
                 comboBoxAlg.Text = rkApp.GetValue("alg", "").ToString();
             }
